@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class UIDebug
+{
+    public static void LogError(string text)
+    {
+        Debug.LogError(text);
+    }
+}
