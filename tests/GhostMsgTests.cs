@@ -127,6 +127,14 @@ public class GhostMsgTests
         Assert.Equal(new object[] { "player01", 6, 10, "key" }, new object[] { propRead.userName, propRead.itemIdx, propRead.itemCount, propRead.secretKey });
     }
 
+    // A reply's error code read as a server code names one error.
+    [Fact]
+    public void ServerErrorCodeNamesOneError()
+    {
+        Assert.Equal("AwardAlreadyGet", ((SanGuo.Common.ErrCodeEnum)921).ToString());
+        Assert.Equal("UpDayTimesChiefError", ((SanGuo.Common.ErrCodeEnum)931).ToString());
+    }
+
     [Fact]
     public void FightRecordAndLadderMessagesRoundTrip()
     {

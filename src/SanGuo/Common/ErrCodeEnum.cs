@@ -160,7 +160,7 @@ namespace SanGuo.Common
        AwardTimesLow = 920,  //今日培养次数不足
        AwardAlreadyGet,//奖励已经领取(价值培养的)
        ChiefRandTypeError=930,//请求主将战法出错
-       UpDayTimesChiefError=921,//每日操作次数不足（价值主将战法的）
+       UpDayTimesChiefError,//每日操作次数不足（价值主将战法的）
        ChiefStudyIDError, //请求的战法信息出错
        /// <summary>
        /// SearchCardThreeError is 940, the highest code in this enum.
