@@ -219,6 +219,7 @@ public class UITaskAmla : UIChildPopup
         {
             m_ListElitTask[i].gameObject.SetActive(false);
         }
+        CancelInvoke("RefreshItemList");
         MsgEventCenter.GetIns().UnRegisterEvent(MsgEvent.UIMsg_EliteTaskRefresh, new EventMsg.OnEvent(RefreshItem));
     }
 

@@ -204,6 +204,11 @@ namespace UnityEngine
             PlayerLoop.AddInvoke(this, methodName, time);
         }
 
+        public void CancelInvoke(string methodName)
+        {
+            PlayerLoop.CancelInvoke(this, methodName);
+        }
+
         internal void Enable()
         {
             if (!m_bAwake)
@@ -290,6 +295,11 @@ namespace UnityEngine
         internal static void AddInvoke(MonoBehaviour behaviour, string szMethod, float fDelay)
         {
             s_ListInvoke.Add(Tuple.Create(s_fTime + fDelay, behaviour, szMethod));
+        }
+
+        internal static void CancelInvoke(MonoBehaviour behaviour, string szMethod)
+        {
+            s_ListInvoke.RemoveAll(item => item.Item2 == behaviour && item.Item3 == szMethod);
         }
     }
 
