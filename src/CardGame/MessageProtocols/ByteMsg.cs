@@ -59,13 +59,13 @@ namespace CardGame.MessageProtocols
 
         public enum GhostFriendAttackReply : byte
         {
-            BOSS_ID = (byte)GhostFriendAttackReplyEnumEnum.BossId,
-            ROLE_ID = (byte)GhostFriendAttackReplyEnumEnum.RoleId,
-            NAME = (byte)GhostFriendAttackReplyEnumEnum.Name,
-            LEVEL = (byte)GhostFriendAttackReplyEnumEnum.Level,
-            LEAD_CARD = (byte)GhostFriendAttackReplyEnumEnum.LeadCard,
-            HP = (byte)GhostFriendAttackReplyEnumEnum.HP,
-            ATTACK_COUNT = (byte)GhostFriendAttackReplyEnumEnum.AttackCount,
+            BOSS_ID = (byte)GhostFriendAttackReplyEnum.BossId,
+            ROLE_ID = (byte)GhostFriendAttackReplyEnum.RoleId,
+            NAME = (byte)GhostFriendAttackReplyEnum.Name,
+            LEVEL = (byte)GhostFriendAttackReplyEnum.Level,
+            LEAD_CARD = (byte)GhostFriendAttackReplyEnum.LeadCard,
+            HP = (byte)GhostFriendAttackReplyEnum.HP,
+            ATTACK_COUNT = (byte)GhostFriendAttackReplyEnum.AttackCount,
             SECRETE_KEY = 200,
         }
 

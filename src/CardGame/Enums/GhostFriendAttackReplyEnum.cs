@@ -3,7 +3,7 @@ namespace CardGame.Enums
     /// <summary>
     /// 好友助战回复
     /// </summary>
-    public enum GhostFriendAttackReplyEnumEnum
+    public enum GhostFriendAttackReplyEnum
     {
         /// <summary>
         /// BossId is 0 and AttackCount is 6, by declaration order.
