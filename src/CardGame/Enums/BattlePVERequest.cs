@@ -26,13 +26,13 @@ namespace CardGame.Enums
 
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.BattlePVERequest.USER_NAME)] = this.userName;
-            dict[(byte)((int)ByteMsg.BattlePVERequest.TASK_ID)] = this.nTaskId;
-            dict[(byte)((int)ByteMsg.BattlePVERequest.FRIEND_ID)] = this.friendId;
-            dict[(byte)((int)ByteMsg.BattlePVERequest.FRIEND_LEADER)] = this.friendLeader;
-            dict[(byte)((int)ByteMsg.BattlePVERequest.BATTLE_CARDS)] = this.battleCards;
-            dict[(byte)((int)ByteMsg.BattlePVERequest.QUICK_COUNT)] = this.nQuickCount;
-            dict[(byte)((int)ByteMsg.BattlePVERequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.BattlePVERequest.USER_NAME] = this.userName;
+            dict[(byte)ByteMsg.BattlePVERequest.TASK_ID] = this.nTaskId;
+            dict[(byte)ByteMsg.BattlePVERequest.FRIEND_ID] = this.friendId;
+            dict[(byte)ByteMsg.BattlePVERequest.FRIEND_LEADER] = this.friendLeader;
+            dict[(byte)ByteMsg.BattlePVERequest.BATTLE_CARDS] = this.battleCards;
+            dict[(byte)ByteMsg.BattlePVERequest.QUICK_COUNT] = this.nQuickCount;
+            dict[(byte)ByteMsg.BattlePVERequest.SECRETE_KEY] = this.secretKey;
         }
     }
 }

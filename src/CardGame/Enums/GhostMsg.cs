@@ -39,30 +39,30 @@ namespace CardGame.Enums
 		/// Each cast must match the boxed type exactly, or it throws InvalidCastException.
 		/// </summary>
 		public GhostRequest(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRequest.USER_NAME))) {
-                this.userName = (string)dict[(byte)((int)ByteMsg.GhostRequest.USER_NAME)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRequest.USER_NAME)) {
+                this.userName = (string)dict[(byte)ByteMsg.GhostRequest.USER_NAME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRequest.PAGE))) {
-                this.nPage = (int)dict[(byte)((int)ByteMsg.GhostRequest.PAGE)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRequest.PAGE)) {
+                this.nPage = (int)dict[(byte)ByteMsg.GhostRequest.PAGE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRequest.BOSS_ID))) {
-                this.sBossId = (string)dict[(byte)((int)ByteMsg.GhostRequest.BOSS_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRequest.BOSS_ID)) {
+                this.sBossId = (string)dict[(byte)ByteMsg.GhostRequest.BOSS_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRequest.REQUEST_TYPE))) {
+            if (dict.ContainsKey((byte)ByteMsg.GhostRequest.REQUEST_TYPE)) {
                 // The request type travels as a single byte. The boxed value must be unboxed as
                 // byte before the enum cast, because unboxing it straight to int or to RequestType
                 // throws InvalidCastException. Every value from 0 to 10 fits in a byte.
-                this.mRequestType = (RequestType)((byte)dict[(byte)((int)ByteMsg.GhostRequest.REQUEST_TYPE)]);
+                this.mRequestType = (RequestType)((byte)dict[(byte)ByteMsg.GhostRequest.REQUEST_TYPE]);
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict) {
-            dict[(byte)((int)ByteMsg.GhostRequest.USER_NAME)] = this.userName;
-            dict[(byte)((int)ByteMsg.GhostRequest.PAGE)] = this.nPage;
-            dict[(byte)((int)ByteMsg.GhostRequest.BOSS_ID)] = this.sBossId;
+            dict[(byte)ByteMsg.GhostRequest.USER_NAME] = this.userName;
+            dict[(byte)ByteMsg.GhostRequest.PAGE] = this.nPage;
+            dict[(byte)ByteMsg.GhostRequest.BOSS_ID] = this.sBossId;
             // This is written as a byte to match the reader, even though RequestType is int-based.
             // The explicit cast would truncate any member above 255.
-            dict[(byte)((int)ByteMsg.GhostRequest.REQUEST_TYPE)] = (byte)this.mRequestType;
-            dict[(byte)((int)ByteMsg.GhostRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.GhostRequest.REQUEST_TYPE] = (byte)this.mRequestType;
+            dict[(byte)ByteMsg.GhostRequest.SECRETE_KEY] = this.secretKey;
         }
     }
     /// <summary>
@@ -88,42 +88,42 @@ namespace CardGame.Enums
         /// Page and count keep their defaults of 1 and 0 when their keys are absent.
         /// </summary>
         public GhostRankReply(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.PAGE))) {
-                this.nPage = (int)dict[(byte)((int)ByteMsg.GhostRankReply.PAGE)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.PAGE)) {
+                this.nPage = (int)dict[(byte)ByteMsg.GhostRankReply.PAGE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.COUNT))) {
-                this.nCount = (int)dict[(byte)((int)ByteMsg.GhostRankReply.COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.COUNT)) {
+                this.nCount = (int)dict[(byte)ByteMsg.GhostRankReply.COUNT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.ROLE_ID))) {
-                this.nRoleId = (long[])dict[(byte)((int)ByteMsg.GhostRankReply.ROLE_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.ROLE_ID)) {
+                this.nRoleId = (long[])dict[(byte)ByteMsg.GhostRankReply.ROLE_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.NAME))) {
-                this.sName = (string[])dict[(byte)((int)ByteMsg.GhostRankReply.NAME)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.NAME)) {
+                this.sName = (string[])dict[(byte)ByteMsg.GhostRankReply.NAME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.LEAD_CARD))) {
-                this.nLeadCard = (int[])dict[(byte)((int)ByteMsg.GhostRankReply.LEAD_CARD)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.LEAD_CARD)) {
+                this.nLeadCard = (int[])dict[(byte)ByteMsg.GhostRankReply.LEAD_CARD];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.LEVEL))) {
-                this.nLevel = (short[])dict[(byte)((int)ByteMsg.GhostRankReply.LEVEL)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.LEVEL)) {
+                this.nLevel = (short[])dict[(byte)ByteMsg.GhostRankReply.LEVEL];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.BOSS_POINT))) {
-                this.nBossPoint = (long[])dict[(byte)((int)ByteMsg.GhostRankReply.BOSS_POINT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.BOSS_POINT)) {
+                this.nBossPoint = (long[])dict[(byte)ByteMsg.GhostRankReply.BOSS_POINT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRankReply.RANK))) {
-                this.nRank = (short[])dict[(byte)((int)ByteMsg.GhostRankReply.RANK)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRankReply.RANK)) {
+                this.nRank = (short[])dict[(byte)ByteMsg.GhostRankReply.RANK];
             }
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.GhostRankReply.PAGE)] = this.nPage;
-            dict[(byte)((int)ByteMsg.GhostRankReply.COUNT)] = this.nCount;
+            dict[(byte)ByteMsg.GhostRankReply.PAGE] = this.nPage;
+            dict[(byte)ByteMsg.GhostRankReply.COUNT] = this.nCount;
             // Arrays are written as they stand, so an unset array goes out as null under its key.
-            dict[(byte)((int)ByteMsg.GhostRankReply.ROLE_ID)] = this.nRoleId;
-            dict[(byte)((int)ByteMsg.GhostRankReply.NAME)] = this.sName;
-            dict[(byte)((int)ByteMsg.GhostRankReply.LEAD_CARD)] = this.nLeadCard;
-            dict[(byte)((int)ByteMsg.GhostRankReply.LEVEL)] = this.nLevel;
-            dict[(byte)((int)ByteMsg.GhostRankReply.BOSS_POINT)] = this.nBossPoint;
-            dict[(byte)((int)ByteMsg.GhostRankReply.RANK)] = this.nRank;
-            dict[(byte)((int)ByteMsg.GhostRankReply.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.GhostRankReply.ROLE_ID] = this.nRoleId;
+            dict[(byte)ByteMsg.GhostRankReply.NAME] = this.sName;
+            dict[(byte)ByteMsg.GhostRankReply.LEAD_CARD] = this.nLeadCard;
+            dict[(byte)ByteMsg.GhostRankReply.LEVEL] = this.nLevel;
+            dict[(byte)ByteMsg.GhostRankReply.BOSS_POINT] = this.nBossPoint;
+            dict[(byte)ByteMsg.GhostRankReply.RANK] = this.nRank;
+            dict[(byte)ByteMsg.GhostRankReply.SECRETE_KEY] = this.secretKey;
 
         }
     }
@@ -139,25 +139,25 @@ namespace CardGame.Enums
         public GhostRewardReply() {
         }
         public GhostRewardReply(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRewardReply.PAGE))) {
-                this.nPage = (int)dict[(byte)((int)ByteMsg.GhostRewardReply.PAGE)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRewardReply.PAGE)) {
+                this.nPage = (int)dict[(byte)ByteMsg.GhostRewardReply.PAGE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRewardReply.COUNT))) {
-                this.nCount = (int)dict[(byte)((int)ByteMsg.GhostRewardReply.COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRewardReply.COUNT)) {
+                this.nCount = (int)dict[(byte)ByteMsg.GhostRewardReply.COUNT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRewardReply.INDEX))) {
-                this.nIndex = (int[])dict[(byte)((int)ByteMsg.GhostRewardReply.INDEX)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRewardReply.INDEX)) {
+                this.nIndex = (int[])dict[(byte)ByteMsg.GhostRewardReply.INDEX];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostRewardReply.HAS_RECEIVE))) {
-                this.bHasReceive = (bool[])dict[(byte)((int)ByteMsg.GhostRewardReply.HAS_RECEIVE)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostRewardReply.HAS_RECEIVE)) {
+                this.bHasReceive = (bool[])dict[(byte)ByteMsg.GhostRewardReply.HAS_RECEIVE];
             }
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.GhostRewardReply.PAGE)] = this.nPage;
-            dict[(byte)((int)ByteMsg.GhostRewardReply.COUNT)] = this.nCount;
-            dict[(byte)((int)ByteMsg.GhostRewardReply.INDEX)] = this.nIndex;
-            dict[(byte)((int)ByteMsg.GhostRewardReply.HAS_RECEIVE)] = this.bHasReceive;
-            dict[(byte)((int)ByteMsg.GhostRewardReply.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.GhostRewardReply.PAGE] = this.nPage;
+            dict[(byte)ByteMsg.GhostRewardReply.COUNT] = this.nCount;
+            dict[(byte)ByteMsg.GhostRewardReply.INDEX] = this.nIndex;
+            dict[(byte)ByteMsg.GhostRewardReply.HAS_RECEIVE] = this.bHasReceive;
+            dict[(byte)ByteMsg.GhostRewardReply.SECRETE_KEY] = this.secretKey;
         }
     }
     /// <summary>
@@ -182,65 +182,65 @@ namespace CardGame.Enums
         public GhostBossReply() {
         }
         public GhostBossReply(IDictionary<byte,object> dict) :base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.PAGE))) {
-                this.nPage = (int)dict[(byte)((int)ByteMsg.GhostBossReply.PAGE)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.PAGE)) {
+                this.nPage = (int)dict[(byte)ByteMsg.GhostBossReply.PAGE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.COUNT))) {
-                this.nCount = (int)dict[(byte)((int)ByteMsg.GhostBossReply.COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.COUNT)) {
+                this.nCount = (int)dict[(byte)ByteMsg.GhostBossReply.COUNT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.BOSS_ID))) {
-                this.sBossId = (string[])dict[(byte)((int)ByteMsg.GhostBossReply.BOSS_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.BOSS_ID)) {
+                this.sBossId = (string[])dict[(byte)ByteMsg.GhostBossReply.BOSS_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.ROLE_ID))) {
-                this.nRoleId = (long[])dict[(byte)((int)ByteMsg.GhostBossReply.ROLE_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.ROLE_ID)) {
+                this.nRoleId = (long[])dict[(byte)ByteMsg.GhostBossReply.ROLE_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.EXCEL_ID))) {
-                this.nExcelId = (int[])dict[(byte)((int)ByteMsg.GhostBossReply.EXCEL_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.EXCEL_ID)) {
+                this.nExcelId = (int[])dict[(byte)ByteMsg.GhostBossReply.EXCEL_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.LEVEL))) {
-                this.nLevel = (short[])dict[(byte)((int)ByteMsg.GhostBossReply.LEVEL)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.LEVEL)) {
+                this.nLevel = (short[])dict[(byte)ByteMsg.GhostBossReply.LEVEL];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.CREATE_TIME))) {
-                this.nCreateTime = (long[])dict[(byte)((int)ByteMsg.GhostBossReply.CREATE_TIME)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.CREATE_TIME)) {
+                this.nCreateTime = (long[])dict[(byte)ByteMsg.GhostBossReply.CREATE_TIME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.HP))) {
-                this.nHp = (int[])dict[(byte)((int)ByteMsg.GhostBossReply.HP)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.HP)) {
+                this.nHp = (int[])dict[(byte)ByteMsg.GhostBossReply.HP];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.ATTACK_COUNT))) {
-                this.nAttackCount = (int[])dict[(byte)((int)ByteMsg.GhostBossReply.ATTACK_COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.ATTACK_COUNT)) {
+                this.nAttackCount = (int[])dict[(byte)ByteMsg.GhostBossReply.ATTACK_COUNT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.BOSS_TEMPLATE_ID))) {
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.BOSS_TEMPLATE_ID)) {
                 // nBossId is filled from BOSS_TEMPLATE_ID. The BOSS_ID key carries the string ids,
                 // which go to sBossId.
-                this.nBossId = (int[])dict[(byte)((int)ByteMsg.GhostBossReply.BOSS_TEMPLATE_ID)];
+                this.nBossId = (int[])dict[(byte)ByteMsg.GhostBossReply.BOSS_TEMPLATE_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.KILL_ROLE))) {
-                this.nKillRole = (long[])dict[(byte)((int)ByteMsg.GhostBossReply.KILL_ROLE)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.KILL_ROLE)) {
+                this.nKillRole = (long[])dict[(byte)ByteMsg.GhostBossReply.KILL_ROLE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.SHARED))) {
-                this.bShared = (bool[])dict[(byte)((int)ByteMsg.GhostBossReply.SHARED)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.SHARED)) {
+                this.bShared = (bool[])dict[(byte)ByteMsg.GhostBossReply.SHARED];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostBossReply.POINT))) {
-                this.pointNum = (int[])dict[(byte)((int)ByteMsg.GhostBossReply.POINT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostBossReply.POINT)) {
+                this.pointNum = (int[])dict[(byte)ByteMsg.GhostBossReply.POINT];
             }
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.GhostBossReply.PAGE)] = this.nPage;
-            dict[(byte)((int)ByteMsg.GhostBossReply.COUNT)] = this.nCount;
-            dict[(byte)((int)ByteMsg.GhostBossReply.BOSS_ID)] = this.sBossId;
-            dict[(byte)((int)ByteMsg.GhostBossReply.ROLE_ID)] = this.nRoleId;
-            dict[(byte)((int)ByteMsg.GhostBossReply.EXCEL_ID)] = this.nExcelId;
-            dict[(byte)((int)ByteMsg.GhostBossReply.LEVEL)] = this.nLevel;
-            dict[(byte)((int)ByteMsg.GhostBossReply.CREATE_TIME)] = this.nCreateTime;
-            dict[(byte)((int)ByteMsg.GhostBossReply.HP)] = this.nHp;
-            dict[(byte)((int)ByteMsg.GhostBossReply.ATTACK_COUNT)] = this.nAttackCount;
-            dict[(byte)((int)ByteMsg.GhostBossReply.BOSS_TEMPLATE_ID)] = this.nBossId;
-            dict[(byte)((int)ByteMsg.GhostBossReply.KILL_ROLE)] = this.nKillRole;
-            dict[(byte)((int)ByteMsg.GhostBossReply.SHARED)] = this.bShared;
+            dict[(byte)ByteMsg.GhostBossReply.PAGE] = this.nPage;
+            dict[(byte)ByteMsg.GhostBossReply.COUNT] = this.nCount;
+            dict[(byte)ByteMsg.GhostBossReply.BOSS_ID] = this.sBossId;
+            dict[(byte)ByteMsg.GhostBossReply.ROLE_ID] = this.nRoleId;
+            dict[(byte)ByteMsg.GhostBossReply.EXCEL_ID] = this.nExcelId;
+            dict[(byte)ByteMsg.GhostBossReply.LEVEL] = this.nLevel;
+            dict[(byte)ByteMsg.GhostBossReply.CREATE_TIME] = this.nCreateTime;
+            dict[(byte)ByteMsg.GhostBossReply.HP] = this.nHp;
+            dict[(byte)ByteMsg.GhostBossReply.ATTACK_COUNT] = this.nAttackCount;
+            dict[(byte)ByteMsg.GhostBossReply.BOSS_TEMPLATE_ID] = this.nBossId;
+            dict[(byte)ByteMsg.GhostBossReply.KILL_ROLE] = this.nKillRole;
+            dict[(byte)ByteMsg.GhostBossReply.SHARED] = this.bShared;
             // Dictionary entries have no order, so writing the secret key before POINT does not
             // change the message.
-            dict[(byte)((int)ByteMsg.GhostBossReply.SECRETE_KEY)] = this.secretKey;
-            dict[(byte)((int)ByteMsg.GhostBossReply.POINT)] = this.pointNum;
+            dict[(byte)ByteMsg.GhostBossReply.SECRETE_KEY] = this.secretKey;
+            dict[(byte)ByteMsg.GhostBossReply.POINT] = this.pointNum;
         }
     }
     /// <summary>
@@ -259,37 +259,37 @@ namespace CardGame.Enums
         public GhostFriendAttackReply() {
         }
         public GhostFriendAttackReply(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.BOSS_ID))) {
-                this.sBossId = (string)dict[(byte)((int)ByteMsg.GhostFriendAttackReply.BOSS_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.BOSS_ID)) {
+                this.sBossId = (string)dict[(byte)ByteMsg.GhostFriendAttackReply.BOSS_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.ROLE_ID))) {
-                this.nRoleId = (long[])dict[(byte)((int)ByteMsg.GhostFriendAttackReply.ROLE_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.ROLE_ID)) {
+                this.nRoleId = (long[])dict[(byte)ByteMsg.GhostFriendAttackReply.ROLE_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.NAME))) {
-                this.sName = (string[])dict[(byte)((int)ByteMsg.GhostFriendAttackReply.NAME)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.NAME)) {
+                this.sName = (string[])dict[(byte)ByteMsg.GhostFriendAttackReply.NAME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.LEVEL))) {
-                this.nLevel = (short[])dict[(byte)((int)ByteMsg.GhostFriendAttackReply.LEVEL)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.LEVEL)) {
+                this.nLevel = (short[])dict[(byte)ByteMsg.GhostFriendAttackReply.LEVEL];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.LEAD_CARD))) {
-                this.nLeadCard = (int[])dict[(byte)((int)ByteMsg.GhostFriendAttackReply.LEAD_CARD)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.LEAD_CARD)) {
+                this.nLeadCard = (int[])dict[(byte)ByteMsg.GhostFriendAttackReply.LEAD_CARD];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.HP))) {
-                this.nHp = (int[])dict[(byte)((int)ByteMsg.GhostFriendAttackReply.HP)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.HP)) {
+                this.nHp = (int[])dict[(byte)ByteMsg.GhostFriendAttackReply.HP];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostFriendAttackReply.ATTACK_COUNT))) {
-                this.nAttackCount = (int[])dict[(byte)((int)ByteMsg.GhostFriendAttackReply.ATTACK_COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.GhostFriendAttackReply.ATTACK_COUNT)) {
+                this.nAttackCount = (int[])dict[(byte)ByteMsg.GhostFriendAttackReply.ATTACK_COUNT];
             }
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.BOSS_ID)] = this.sBossId;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.ROLE_ID)] = this.nRoleId;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.NAME)] = this.sName;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.LEVEL)] = this.nLevel;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.LEAD_CARD)] = this.nLeadCard;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.HP)] = this.nHp;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.ATTACK_COUNT)] = this.nAttackCount;
-            dict[(byte)((int)ByteMsg.GhostFriendAttackReply.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.BOSS_ID] = this.sBossId;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.ROLE_ID] = this.nRoleId;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.NAME] = this.sName;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.LEVEL] = this.nLevel;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.LEAD_CARD] = this.nLeadCard;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.HP] = this.nHp;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.ATTACK_COUNT] = this.nAttackCount;
+            dict[(byte)ByteMsg.GhostFriendAttackReply.SECRETE_KEY] = this.secretKey;
         }
     }
     /// <summary>
@@ -309,43 +309,43 @@ namespace CardGame.Enums
 		public FiendInfoReply() {
         }
         public FiendInfoReply(IDictionary<byte,object> dict):base(dict) {
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.ROLE_ID))){
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.ROLE_ID)){
 				// The role id must arrive boxed as long. A boxed int under this key throws
 				// InvalidCastException.
-				this.nRoleId = (long)dict[(byte)((int)ByteMsg.FiendInfoReply.ROLE_ID)];
+				this.nRoleId = (long)dict[(byte)ByteMsg.FiendInfoReply.ROLE_ID];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.NAME))){
-				this.sName = (string)dict[(byte)((int)ByteMsg.FiendInfoReply.NAME)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.NAME)){
+				this.sName = (string)dict[(byte)ByteMsg.FiendInfoReply.NAME];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.FIGHT_POWER))){
-				this.nFightPower = (int)dict[(byte)((int)ByteMsg.FiendInfoReply.FIGHT_POWER)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.FIGHT_POWER)){
+				this.nFightPower = (int)dict[(byte)ByteMsg.FiendInfoReply.FIGHT_POWER];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.LEVEL))){
-				this.nLevel = (short[])dict[(byte)((int)ByteMsg.FiendInfoReply.LEVEL)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.LEVEL)){
+				this.nLevel = (short[])dict[(byte)ByteMsg.FiendInfoReply.LEVEL];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.CARDS_ID))){
-				this.nCardID = (int[])dict[(byte)((int)ByteMsg.FiendInfoReply.CARDS_ID)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.CARDS_ID)){
+				this.nCardID = (int[])dict[(byte)ByteMsg.FiendInfoReply.CARDS_ID];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.HP))){
-				this.nHp = (int[])dict[(byte)((int)ByteMsg.FiendInfoReply.HP)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.HP)){
+				this.nHp = (int[])dict[(byte)ByteMsg.FiendInfoReply.HP];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.ATTACK))){
-				this.nAttack = (int[])dict[(byte)((int)ByteMsg.FiendInfoReply.ATTACK)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.ATTACK)){
+				this.nAttack = (int[])dict[(byte)ByteMsg.FiendInfoReply.ATTACK];
 			}
-			if(dict.ContainsKey((byte)((int)ByteMsg.FiendInfoReply.SPEED))){
-				this.nSpeed = (int[])dict[(byte)((int)ByteMsg.FiendInfoReply.SPEED)];
+			if(dict.ContainsKey((byte)ByteMsg.FiendInfoReply.SPEED)){
+				this.nSpeed = (int[])dict[(byte)ByteMsg.FiendInfoReply.SPEED];
 			}
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.FiendInfoReply.ROLE_ID)] = this.nRoleId;
-			dict[(byte)((int)ByteMsg.FiendInfoReply.NAME)] = this.sName;
-			dict[(byte)((int)ByteMsg.FiendInfoReply.FIGHT_POWER)] = this.nFightPower;
-            dict[(byte)((int)ByteMsg.FiendInfoReply.LEVEL)] = this.nLevel;
-            dict[(byte)((int)ByteMsg.FiendInfoReply.CARDS_ID)] = this.nCardID;
-            dict[(byte)((int)ByteMsg.FiendInfoReply.HP)] = this.nHp;
-            dict[(byte)((int)ByteMsg.FiendInfoReply.ATTACK)] = this.nAttack;
-            dict[(byte)((int)ByteMsg.FiendInfoReply.SPEED)] = this.nSpeed;
-            dict[(byte)((int)ByteMsg.FiendInfoReply.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.FiendInfoReply.ROLE_ID] = this.nRoleId;
+			dict[(byte)ByteMsg.FiendInfoReply.NAME] = this.sName;
+			dict[(byte)ByteMsg.FiendInfoReply.FIGHT_POWER] = this.nFightPower;
+            dict[(byte)ByteMsg.FiendInfoReply.LEVEL] = this.nLevel;
+            dict[(byte)ByteMsg.FiendInfoReply.CARDS_ID] = this.nCardID;
+            dict[(byte)ByteMsg.FiendInfoReply.HP] = this.nHp;
+            dict[(byte)ByteMsg.FiendInfoReply.ATTACK] = this.nAttack;
+            dict[(byte)ByteMsg.FiendInfoReply.SPEED] = this.nSpeed;
+            dict[(byte)ByteMsg.FiendInfoReply.SECRETE_KEY] = this.secretKey;
         }
     }
     public class ReceiveRewardReply:BaseMsg {
@@ -363,45 +363,45 @@ namespace CardGame.Enums
         public ReceiveRewardReply() {
         }
         public ReceiveRewardReply(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.ReceiveRewardReply.RESULT))) {
-                this.nResult = (int)dict[(byte)((int)ByteMsg.ReceiveRewardReply.RESULT)];
+            if (dict.ContainsKey((byte)ByteMsg.ReceiveRewardReply.RESULT)) {
+                this.nResult = (int)dict[(byte)ByteMsg.ReceiveRewardReply.RESULT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.ReceiveRewardReply.INDEX))) {
-                this.nIndex = (int)dict[(byte)((int)ByteMsg.ReceiveRewardReply.INDEX)];
+            if (dict.ContainsKey((byte)ByteMsg.ReceiveRewardReply.INDEX)) {
+                this.nIndex = (int)dict[(byte)ByteMsg.ReceiveRewardReply.INDEX];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.ReceiveRewardReply.TYPE))) {
-                this.nTypeList = (int[])dict[(byte)((int)ByteMsg.ReceiveRewardReply.TYPE)];
-            }
-
-            if (dict.ContainsKey((byte)((int)ByteMsg.ReceiveRewardReply.ID))) {
-                this.nIDList = (long[])dict[(byte)((int)ByteMsg.ReceiveRewardReply.ID)];
+            if (dict.ContainsKey((byte)ByteMsg.ReceiveRewardReply.TYPE)) {
+                this.nTypeList = (int[])dict[(byte)ByteMsg.ReceiveRewardReply.TYPE];
             }
 
-            if (dict.ContainsKey((byte)((int)ByteMsg.ReceiveRewardReply.VALUE))) {
-                this.nValueList = (int[])dict[(byte)((int)ByteMsg.ReceiveRewardReply.VALUE)];
+            if (dict.ContainsKey((byte)ByteMsg.ReceiveRewardReply.ID)) {
+                this.nIDList = (long[])dict[(byte)ByteMsg.ReceiveRewardReply.ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.ReceiveRewardReply.CARD_WEIYI_ID))) {
+
+            if (dict.ContainsKey((byte)ByteMsg.ReceiveRewardReply.VALUE)) {
+                this.nValueList = (int[])dict[(byte)ByteMsg.ReceiveRewardReply.VALUE];
+            }
+            if (dict.ContainsKey((byte)ByteMsg.ReceiveRewardReply.CARD_WEIYI_ID)) {
                 // This value must arrive boxed as a byte. Any other numeric box under this key
                 // throws InvalidCastException.
-                this.cardWeiyiID = (byte)dict[(byte)((int)ByteMsg.ReceiveRewardReply.CARD_WEIYI_ID)];
+                this.cardWeiyiID = (byte)dict[(byte)ByteMsg.ReceiveRewardReply.CARD_WEIYI_ID];
             }
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.ReceiveRewardReply.RESULT)] = this.nResult;
-            dict[(byte)((int)ByteMsg.ReceiveRewardReply.INDEX)] = this.nIndex;
+            dict[(byte)ByteMsg.ReceiveRewardReply.RESULT] = this.nResult;
+            dict[(byte)ByteMsg.ReceiveRewardReply.INDEX] = this.nIndex;
             // The type, id and value lists and CARD_WEIYI_ID are written only when nTypeList has
             // at least one entry. With a null or empty list, none of these four keys is sent, and
             // the receiver keeps null lists and a cardWeiyiID of 0.
             if (this.nTypeList != null && this.nTypeList.Length > 0)
             {
-                dict[(byte)((int)ByteMsg.ReceiveRewardReply.TYPE)] = this.nTypeList;
+                dict[(byte)ByteMsg.ReceiveRewardReply.TYPE] = this.nTypeList;
                 // nIDList and nValueList go out next to nTypeList without a null or length check.
                 // They can therefore be null, or differ in length, even when nTypeList is filled.
-                dict[(byte)((int)ByteMsg.ReceiveRewardReply.ID)] = this.nIDList;
-                dict[(byte)((int)ByteMsg.ReceiveRewardReply.VALUE)] = this.nValueList;
-                dict[(byte)((int)ByteMsg.ReceiveRewardReply.CARD_WEIYI_ID)] = this.cardWeiyiID;
+                dict[(byte)ByteMsg.ReceiveRewardReply.ID] = this.nIDList;
+                dict[(byte)ByteMsg.ReceiveRewardReply.VALUE] = this.nValueList;
+                dict[(byte)ByteMsg.ReceiveRewardReply.CARD_WEIYI_ID] = this.cardWeiyiID;
             }
-            dict[(byte)((int)ByteMsg.ReceiveRewardReply.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.ReceiveRewardReply.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -422,20 +422,20 @@ namespace CardGame.Enums
         }
         public GhostSysSend(IDictionary<byte, object> dict) : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostSysSend.BOSS_POINT)))
+            if (dict.ContainsKey((byte)ByteMsg.GhostSysSend.BOSS_POINT))
             {
-                this.nBossPoint = (long)dict[(byte)((int)ByteMsg.GhostSysSend.BOSS_POINT)];
+                this.nBossPoint = (long)dict[(byte)ByteMsg.GhostSysSend.BOSS_POINT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostSysSend.RANK)))
+            if (dict.ContainsKey((byte)ByteMsg.GhostSysSend.RANK))
             {
-                this.nRank = (short)dict[(byte)((int)ByteMsg.GhostSysSend.RANK)];
+                this.nRank = (short)dict[(byte)ByteMsg.GhostSysSend.RANK];
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.GhostSysSend.BOSS_POINT)] = this.nBossPoint;
-            dict[(byte)((int)ByteMsg.GhostSysSend.RANK)] = this.nRank;
-            dict[(byte)((int)ByteMsg.GhostSysSend.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.GhostSysSend.BOSS_POINT] = this.nBossPoint;
+            dict[(byte)ByteMsg.GhostSysSend.RANK] = this.nRank;
+            dict[(byte)ByteMsg.GhostSysSend.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -453,15 +453,15 @@ namespace CardGame.Enums
         }
         public GhostDelBossReply(IDictionary<byte, object> dict) : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.GhostDelBossRequest.BOSS_ID)))
+            if (dict.ContainsKey((byte)ByteMsg.GhostDelBossRequest.BOSS_ID))
             {
-                this.sBossId = (string)dict[(byte)((int)ByteMsg.GhostDelBossRequest.BOSS_ID)];
+                this.sBossId = (string)dict[(byte)ByteMsg.GhostDelBossRequest.BOSS_ID];
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.GhostDelBossRequest.BOSS_ID)] = this.sBossId;
-            dict[(byte)((int)ByteMsg.GhostRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.GhostDelBossRequest.BOSS_ID] = this.sBossId;
+            dict[(byte)ByteMsg.GhostRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -488,22 +488,22 @@ namespace CardGame.Enums
             this.battleCards = btCards;
 		}
 		public PVPRequest(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPRequest.USER_NAME))) {
-                this.userName = (string)dict[(byte)((int)ByteMsg.PVPRequest.USER_NAME)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPRequest.USER_NAME)) {
+                this.userName = (string)dict[(byte)ByteMsg.PVPRequest.USER_NAME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPRequest.N_INT))) {
-                this.nInt = (int)dict[(byte)((int)ByteMsg.PVPRequest.N_INT)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPRequest.N_INT)) {
+                this.nInt = (int)dict[(byte)ByteMsg.PVPRequest.N_INT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPRequest.BATTLE_CARDS))) {
-                this.battleCards  = (long[])dict[(byte)((int)ByteMsg.PVPRequest.BATTLE_CARDS)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPRequest.BATTLE_CARDS)) {
+                this.battleCards  = (long[])dict[(byte)ByteMsg.PVPRequest.BATTLE_CARDS];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPRequest.REQUEST_TYPE))) {
+            if (dict.ContainsKey((byte)ByteMsg.PVPRequest.REQUEST_TYPE)) {
                 // This is unboxed as byte first, matching the byte written in ToDictionary. An int
                 // boxed under this key would throw.
-                this.mRequestType = (RequestType)((byte)dict[(byte)((int)ByteMsg.PVPRequest.REQUEST_TYPE)]);
+                this.mRequestType = (RequestType)((byte)dict[(byte)ByteMsg.PVPRequest.REQUEST_TYPE]);
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPRequest.N_COUNT))) {
-                this.nCount = (int)dict[(byte)((int)ByteMsg.PVPRequest.N_COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPRequest.N_COUNT)) {
+                this.nCount = (int)dict[(byte)ByteMsg.PVPRequest.N_COUNT];
             }
         }
         /// <summary>
@@ -514,14 +514,14 @@ namespace CardGame.Enums
             battleCards = null;
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.PVPRequest.USER_NAME)] = this.userName;
-            dict[(byte)((int)ByteMsg.PVPRequest.N_INT)] = this.nInt;
+            dict[(byte)ByteMsg.PVPRequest.USER_NAME] = this.userName;
+            dict[(byte)ByteMsg.PVPRequest.N_INT] = this.nInt;
             // battleCards is written as is. If it was never set or was cleared, the key carries
             // null.
-            dict[(byte)((int)ByteMsg.PVPRequest.BATTLE_CARDS)] = this.battleCards;
-            dict[(byte)((int)ByteMsg.PVPRequest.REQUEST_TYPE)] = (byte)this.mRequestType;
-            dict[(byte)((int)ByteMsg.PVPRequest.N_COUNT)] = this.nCount;
-            dict[(byte)((int)ByteMsg.PVPRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.PVPRequest.BATTLE_CARDS] = this.battleCards;
+            dict[(byte)ByteMsg.PVPRequest.REQUEST_TYPE] = (byte)this.mRequestType;
+            dict[(byte)ByteMsg.PVPRequest.N_COUNT] = this.nCount;
+            dict[(byte)ByteMsg.PVPRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -546,17 +546,17 @@ namespace CardGame.Enums
         /// </summary>
         public PayScoreShopBuyRequest(IDictionary<byte, object> dict) : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.PayRequest.USER_NAME)))
+            if (dict.ContainsKey((byte)ByteMsg.PayRequest.USER_NAME))
             {
-                this.userName = (string)dict[(byte)((int)ByteMsg.PayRequest.USER_NAME)];
+                this.userName = (string)dict[(byte)ByteMsg.PayRequest.USER_NAME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PayRequest.ID)))
+            if (dict.ContainsKey((byte)ByteMsg.PayRequest.ID))
             {
-                this.nId = (int)dict[(byte)((int)ByteMsg.PayRequest.ID)];
+                this.nId = (int)dict[(byte)ByteMsg.PayRequest.ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PayRequest.COUNT)))
+            if (dict.ContainsKey((byte)ByteMsg.PayRequest.COUNT))
             {
-                this.nCount = (int)dict[(byte)((int)ByteMsg.PayRequest.COUNT)];
+                this.nCount = (int)dict[(byte)ByteMsg.PayRequest.COUNT];
             }
         }
         public override void Clear()
@@ -565,10 +565,10 @@ namespace CardGame.Enums
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.PayRequest.USER_NAME)] = this.userName;
-            dict[(byte)((int)ByteMsg.PayRequest.ID)] = this.nId;
-            dict[(byte)((int)ByteMsg.PayRequest.COUNT)] = this.nCount;
-            dict[(byte)((int)ByteMsg.PayRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.PayRequest.USER_NAME] = this.userName;
+            dict[(byte)ByteMsg.PayRequest.ID] = this.nId;
+            dict[(byte)ByteMsg.PayRequest.COUNT] = this.nCount;
+            dict[(byte)ByteMsg.PayRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -602,41 +602,41 @@ namespace CardGame.Enums
 		public PVPSystemReply() {
         }
 		public PVPSystemReply(IDictionary<byte,object> dict):base(dict) {
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.CHALLENGE_COUNT))) {
-                this.nChallengeCount = (int)dict[(byte)((int)ByteMsg.PVPSystemReply.CHALLENGE_COUNT)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.CHALLENGE_COUNT)) {
+                this.nChallengeCount = (int)dict[(byte)ByteMsg.PVPSystemReply.CHALLENGE_COUNT];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.COOL_DOWN))) {
-                this.mCoolDown = (long)dict[(byte)((int)ByteMsg.PVPSystemReply.COOL_DOWN)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.COOL_DOWN)) {
+                this.mCoolDown = (long)dict[(byte)ByteMsg.PVPSystemReply.COOL_DOWN];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.INDEX))) {
-                this.nIndex = (int[])dict[(byte)((int)ByteMsg.PVPSystemReply.INDEX)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.INDEX)) {
+                this.nIndex = (int[])dict[(byte)ByteMsg.PVPSystemReply.INDEX];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.ROLE_ID))) {
-                this.nRoleId = (long[])dict[(byte)((int)ByteMsg.PVPSystemReply.ROLE_ID)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.ROLE_ID)) {
+                this.nRoleId = (long[])dict[(byte)ByteMsg.PVPSystemReply.ROLE_ID];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.NAME))) {
-                this.sName = (string[])dict[(byte)((int)ByteMsg.PVPSystemReply.NAME)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.NAME)) {
+                this.sName = (string[])dict[(byte)ByteMsg.PVPSystemReply.NAME];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.LEVEL))) {
-                this.nLevel = (int[])dict[(byte)((int)ByteMsg.PVPSystemReply.LEVEL)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.LEVEL)) {
+                this.nLevel = (int[])dict[(byte)ByteMsg.PVPSystemReply.LEVEL];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.LEAD_CARD))) {
-                this.nLeadCard = (int[])dict[(byte)((int)ByteMsg.PVPSystemReply.LEAD_CARD)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.LEAD_CARD)) {
+                this.nLeadCard = (int[])dict[(byte)ByteMsg.PVPSystemReply.LEAD_CARD];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.SLOT_TYPE))) {
-                this.nSlotType = (short[])dict[(byte)((int)ByteMsg.PVPSystemReply.SLOT_TYPE)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.SLOT_TYPE)) {
+                this.nSlotType = (short[])dict[(byte)ByteMsg.PVPSystemReply.SLOT_TYPE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.FIGHT_POWER))) {
-                this.nFightPower = (int[])dict[(byte)((int)ByteMsg.PVPSystemReply.FIGHT_POWER)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.FIGHT_POWER)) {
+                this.nFightPower = (int[])dict[(byte)ByteMsg.PVPSystemReply.FIGHT_POWER];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.Troop))) {
-                this.nTroop = (int[])dict[(byte)((int)ByteMsg.PVPSystemReply.Troop)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.Troop)) {
+                this.nTroop = (int[])dict[(byte)ByteMsg.PVPSystemReply.Troop];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.CAN_CHALLENGE))) {
-                this.bCanChallenge = (bool[])dict[(byte)((int)ByteMsg.PVPSystemReply.CAN_CHALLENGE)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.CAN_CHALLENGE)) {
+                this.bCanChallenge = (bool[])dict[(byte)ByteMsg.PVPSystemReply.CAN_CHALLENGE];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PVPSystemReply.FIGHT_TIMES))) {
-                this.bFightTimes = (byte[])dict[(byte)((int)ByteMsg.PVPSystemReply.FIGHT_TIMES)];
+            if (dict.ContainsKey((byte)ByteMsg.PVPSystemReply.FIGHT_TIMES)) {
+                this.bFightTimes = (byte[])dict[(byte)ByteMsg.PVPSystemReply.FIGHT_TIMES];
             }
         }	
     	/// <summary>
@@ -656,19 +656,19 @@ namespace CardGame.Enums
             bFightTimes = null;
         }
         public void ToDictionary(ref Dictionary<byte,object> dict) {
-            dict[(byte)((int)ByteMsg.PVPSystemReply.CHALLENGE_COUNT)] = this.nChallengeCount;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.COOL_DOWN)] = this.mCoolDown;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.INDEX)] = this.nIndex;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.ROLE_ID)] = this.nRoleId;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.NAME)] = this.sName;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.LEVEL)] = this.nLevel;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.LEAD_CARD)] = this.nLeadCard;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.SLOT_TYPE)] = this.nSlotType;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.FIGHT_POWER)] = this.nFightPower;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.Troop)] = this.nTroop;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.CAN_CHALLENGE)] = this.bCanChallenge;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.FIGHT_TIMES)] = this.bFightTimes;
-            dict[(byte)((int)ByteMsg.PVPSystemReply.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.PVPSystemReply.CHALLENGE_COUNT] = this.nChallengeCount;
+            dict[(byte)ByteMsg.PVPSystemReply.COOL_DOWN] = this.mCoolDown;
+            dict[(byte)ByteMsg.PVPSystemReply.INDEX] = this.nIndex;
+            dict[(byte)ByteMsg.PVPSystemReply.ROLE_ID] = this.nRoleId;
+            dict[(byte)ByteMsg.PVPSystemReply.NAME] = this.sName;
+            dict[(byte)ByteMsg.PVPSystemReply.LEVEL] = this.nLevel;
+            dict[(byte)ByteMsg.PVPSystemReply.LEAD_CARD] = this.nLeadCard;
+            dict[(byte)ByteMsg.PVPSystemReply.SLOT_TYPE] = this.nSlotType;
+            dict[(byte)ByteMsg.PVPSystemReply.FIGHT_POWER] = this.nFightPower;
+            dict[(byte)ByteMsg.PVPSystemReply.Troop] = this.nTroop;
+            dict[(byte)ByteMsg.PVPSystemReply.CAN_CHALLENGE] = this.bCanChallenge;
+            dict[(byte)ByteMsg.PVPSystemReply.FIGHT_TIMES] = this.bFightTimes;
+            dict[(byte)ByteMsg.PVPSystemReply.SECRETE_KEY] = this.secretKey;
         }
     }
     
@@ -693,19 +693,19 @@ namespace CardGame.Enums
         public BossPaiShopRequest(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.BossPaiShopRequest.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.BossPaiShopRequest.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.BossPaiShopRequest.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.BossPaiShopRequest.errorCode];
             }
 
-            if (dict.ContainsKey((byte)((int)ByteMsg.BossPaiShopRequest.heroID)))
+            if (dict.ContainsKey((byte)ByteMsg.BossPaiShopRequest.heroID))
             {
-                this.heroID = (int)dict[(byte)((int)ByteMsg.BossPaiShopRequest.heroID)];
+                this.heroID = (int)dict[(byte)ByteMsg.BossPaiShopRequest.heroID];
             }
 
-            if (dict.ContainsKey((byte)((int)ByteMsg.BossPaiShopRequest.userName)))
+            if (dict.ContainsKey((byte)ByteMsg.BossPaiShopRequest.userName))
             {
-                this.userName = (string)dict[(byte)((int)ByteMsg.BossPaiShopRequest.userName)];
+                this.userName = (string)dict[(byte)ByteMsg.BossPaiShopRequest.userName];
             }
         }
         /// <summary>
@@ -713,12 +713,12 @@ namespace CardGame.Enums
         /// </summary>
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.BossPaiShopRequest.errorCode)] = this.errorCode;
-            dict[(byte)((int)ByteMsg.BossPaiShopRequest.heroID)] = this.heroID;
-            dict[(byte)((int)ByteMsg.BossPaiShopRequest.userName)] = this.userName;
+            dict[(byte)ByteMsg.BossPaiShopRequest.errorCode] = this.errorCode;
+            dict[(byte)ByteMsg.BossPaiShopRequest.heroID] = this.heroID;
+            dict[(byte)ByteMsg.BossPaiShopRequest.userName] = this.userName;
             // The secret-key slot is taken from PVPRequest's constants, so changing that constant
             // moves it for this message too.
-            dict[(byte)((int)ByteMsg.PVPRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.PVPRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -749,28 +749,28 @@ namespace CardGame.Enums
         public PlunderPVPResult(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.PlunderPVPResult.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.PlunderPVPResult.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.PlunderPVPResult.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.PlunderPVPResult.errorCode];
             }
 
-            if (dict.ContainsKey((byte)((int)ByteMsg.PlunderPVPResult.resultInt)))
+            if (dict.ContainsKey((byte)ByteMsg.PlunderPVPResult.resultInt))
             {
-                this.resultInt = (int)dict[(byte)((int)ByteMsg.PlunderPVPResult.resultInt)];
+                this.resultInt = (int)dict[(byte)ByteMsg.PlunderPVPResult.resultInt];
             }
 
-            if (dict.ContainsKey((byte)((int)ByteMsg.PlunderPVPResult.rewardStr)))
+            if (dict.ContainsKey((byte)ByteMsg.PlunderPVPResult.rewardStr))
             {
-                this.rewardStr = (string)dict[(byte)((int)ByteMsg.PlunderPVPResult.rewardStr)];
+                this.rewardStr = (string)dict[(byte)ByteMsg.PlunderPVPResult.rewardStr];
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.PlunderPVPResult.errorCode)] = this.errorCode;
-            dict[(byte)((int)ByteMsg.PlunderPVPResult.resultInt)] = this.resultInt;
-            dict[(byte)((int)ByteMsg.PlunderPVPResult.rewardStr)] = this.rewardStr;
+            dict[(byte)ByteMsg.PlunderPVPResult.errorCode] = this.errorCode;
+            dict[(byte)ByteMsg.PlunderPVPResult.resultInt] = this.resultInt;
+            dict[(byte)ByteMsg.PlunderPVPResult.rewardStr] = this.rewardStr;
             // The secret-key slot is taken from PVPRequest's constants here as well.
-            dict[(byte)((int)ByteMsg.PVPRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.PVPRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -798,17 +798,17 @@ namespace CardGame.Enums
         /// </summary>
         public RoleDataDay(IDictionary<byte, object> dict) : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.RoleDataDay.PROP_SHOP_RECORD)))
+            if (dict.ContainsKey((byte)ByteMsg.RoleDataDay.PROP_SHOP_RECORD))
             {
-                this.propShopRecord = (string)dict[(byte)((int)ByteMsg.RoleDataDay.PROP_SHOP_RECORD)];
+                this.propShopRecord = (string)dict[(byte)ByteMsg.RoleDataDay.PROP_SHOP_RECORD];
             }
-            if(dict.ContainsKey((byte)((int)ByteMsg.RoleDataDay.BUY_AP_NUM)))
+            if(dict.ContainsKey((byte)ByteMsg.RoleDataDay.BUY_AP_NUM))
             {
-                this.buyAPNum = (int)dict[(byte)((int)ByteMsg.RoleDataDay.BUY_AP_NUM)];
+                this.buyAPNum = (int)dict[(byte)ByteMsg.RoleDataDay.BUY_AP_NUM];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.RoleDataDay.LADDER_SHOP_RECORD)))
+            if (dict.ContainsKey((byte)ByteMsg.RoleDataDay.LADDER_SHOP_RECORD))
             {
-                this.ladderShopRecord = (string)dict[(byte)((int)ByteMsg.RoleDataDay.LADDER_SHOP_RECORD)];
+                this.ladderShopRecord = (string)dict[(byte)ByteMsg.RoleDataDay.LADDER_SHOP_RECORD];
             }
         } 
         /// <summary>
@@ -845,7 +845,7 @@ namespace CardGame.Enums
             }
             // The indexer is used here, so an existing secret-key entry is overwritten instead of
             // throwing.
-            dict[(byte)((int)ByteMsg.RoleDataDay.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.RoleDataDay.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -879,33 +879,33 @@ namespace CardGame.Enums
         public VIPGiftBuyRequest(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.VIPGiftBuyRequest.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.VIPGiftBuyRequest.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.VIPGiftBuyRequest.errorCode];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.VIPGiftBuyRequest.userName)))
+            if (dict.ContainsKey((byte)ByteMsg.VIPGiftBuyRequest.userName))
             {
-                this.userName = (string)dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.userName)];
+                this.userName = (string)dict[(byte)ByteMsg.VIPGiftBuyRequest.userName];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.VIPGiftBuyRequest.vipLevel)))
+            if (dict.ContainsKey((byte)ByteMsg.VIPGiftBuyRequest.vipLevel))
             {
-                this.vipLevel = (int)dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.vipLevel)];
+                this.vipLevel = (int)dict[(byte)ByteMsg.VIPGiftBuyRequest.vipLevel];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.VIPGiftBuyRequest.resId)))
+            if (dict.ContainsKey((byte)ByteMsg.VIPGiftBuyRequest.resId))
             {
-                this.resId = (int)dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.resId)];
+                this.resId = (int)dict[(byte)ByteMsg.VIPGiftBuyRequest.resId];
             }
         }
 
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.errorCode)] = this.errorCode;
+            dict[(byte)ByteMsg.VIPGiftBuyRequest.errorCode] = this.errorCode;
 
-            dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.userName)] = this.userName;
+            dict[(byte)ByteMsg.VIPGiftBuyRequest.userName] = this.userName;
 
-            dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.vipLevel)] = this.vipLevel;
-            dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.resId)] = this.resId;
-			dict[(byte)((int)ByteMsg.VIPGiftBuyRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.VIPGiftBuyRequest.vipLevel] = this.vipLevel;
+            dict[(byte)ByteMsg.VIPGiftBuyRequest.resId] = this.resId;
+			dict[(byte)ByteMsg.VIPGiftBuyRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -935,30 +935,30 @@ namespace CardGame.Enums
         public PropShopBuyRequest(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.PropShopBuyRequest.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.PropShopBuyRequest.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.PropShopBuyRequest.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.PropShopBuyRequest.errorCode];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PropShopBuyRequest.userName)))
+            if (dict.ContainsKey((byte)ByteMsg.PropShopBuyRequest.userName))
             {
-                this.userName = (string)dict[(byte)((int)ByteMsg.PropShopBuyRequest.userName)];
+                this.userName = (string)dict[(byte)ByteMsg.PropShopBuyRequest.userName];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PropShopBuyRequest.itemIdx)))
+            if (dict.ContainsKey((byte)ByteMsg.PropShopBuyRequest.itemIdx))
             {
-                this.itemIdx = (int)dict[(byte)((int)ByteMsg.PropShopBuyRequest.itemIdx)];
+                this.itemIdx = (int)dict[(byte)ByteMsg.PropShopBuyRequest.itemIdx];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.PropShopBuyRequest.itemCount)))
+            if (dict.ContainsKey((byte)ByteMsg.PropShopBuyRequest.itemCount))
             {
-                this.itemCount = (int)dict[(byte)((int)ByteMsg.PropShopBuyRequest.itemCount)];
+                this.itemCount = (int)dict[(byte)ByteMsg.PropShopBuyRequest.itemCount];
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.PropShopBuyRequest.errorCode)] = this.errorCode;
-            dict[(byte)((int)ByteMsg.PropShopBuyRequest.userName)] = this.userName;
-            dict[(byte)((int)ByteMsg.PropShopBuyRequest.itemIdx)] = this.itemIdx;
-            dict[(byte)((int)ByteMsg.PropShopBuyRequest.itemCount)] = this.itemCount;
-            dict[(byte)((int)ByteMsg.PropShopBuyRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.PropShopBuyRequest.errorCode] = this.errorCode;
+            dict[(byte)ByteMsg.PropShopBuyRequest.userName] = this.userName;
+            dict[(byte)ByteMsg.PropShopBuyRequest.itemIdx] = this.itemIdx;
+            dict[(byte)ByteMsg.PropShopBuyRequest.itemCount] = this.itemCount;
+            dict[(byte)ByteMsg.PropShopBuyRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -1006,33 +1006,33 @@ namespace CardGame.Enums
         public FightRecordRequest(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.FightRecordRequest.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.FightRecordRequest.errorCode];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.userName)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.userName))
             {
-                this.userName = (string)dict[(byte)((int)ByteMsg.FightRecordRequest.userName)];
+                this.userName = (string)dict[(byte)ByteMsg.FightRecordRequest.userName];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.chapterId)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.chapterId))
             {
-                this.chapterId = (int)dict[(byte)((int)ByteMsg.FightRecordRequest.chapterId)];
+                this.chapterId = (int)dict[(byte)ByteMsg.FightRecordRequest.chapterId];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.names)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.names))
             {
-                this.names = (string[])dict[(byte)((int)ByteMsg.FightRecordRequest.names)];
+                this.names = (string[])dict[(byte)ByteMsg.FightRecordRequest.names];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.rids)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.rids))
             {
-                this.rids = (long[])dict[(byte)((int)ByteMsg.FightRecordRequest.rids)];
+                this.rids = (long[])dict[(byte)ByteMsg.FightRecordRequest.rids];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.fightValues)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.fightValues))
             {
-                this.fightValues = (int[])dict[(byte)((int)ByteMsg.FightRecordRequest.fightValues)];
+                this.fightValues = (int[])dict[(byte)ByteMsg.FightRecordRequest.fightValues];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.FightRecordRequest.watched)))
+            if (dict.ContainsKey((byte)ByteMsg.FightRecordRequest.watched))
             {
-                this.watched = (byte[])dict[(byte)((int)ByteMsg.FightRecordRequest.watched)];
+                this.watched = (byte[])dict[(byte)ByteMsg.FightRecordRequest.watched];
             }
         }
         /// <summary>
@@ -1050,14 +1050,14 @@ namespace CardGame.Enums
 
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.FightRecordRequest.errorCode)] = this.errorCode;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.userName)] = this.userName;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.chapterId)] = this.chapterId;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.names)] = this.names;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.rids)] = this.rids;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.fightValues)] = this.fightValues;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.watched)] = this.watched;
-            dict[(byte)((int)ByteMsg.FightRecordRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.FightRecordRequest.errorCode] = this.errorCode;
+            dict[(byte)ByteMsg.FightRecordRequest.userName] = this.userName;
+            dict[(byte)ByteMsg.FightRecordRequest.chapterId] = this.chapterId;
+            dict[(byte)ByteMsg.FightRecordRequest.names] = this.names;
+            dict[(byte)ByteMsg.FightRecordRequest.rids] = this.rids;
+            dict[(byte)ByteMsg.FightRecordRequest.fightValues] = this.fightValues;
+            dict[(byte)ByteMsg.FightRecordRequest.watched] = this.watched;
+            dict[(byte)ByteMsg.FightRecordRequest.SECRETE_KEY] = this.secretKey;
         }
     }
     public class WatchRecordRequest : BaseMsg
@@ -1081,30 +1081,30 @@ namespace CardGame.Enums
         public WatchRecordRequest(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.WatchRecordRequest.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.WatchRecordRequest.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.WatchRecordRequest.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.WatchRecordRequest.errorCode];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.WatchRecordRequest.userName)))
+            if (dict.ContainsKey((byte)ByteMsg.WatchRecordRequest.userName))
             {
-                this.userName = (string)dict[(byte)((int)ByteMsg.WatchRecordRequest.userName)];
+                this.userName = (string)dict[(byte)ByteMsg.WatchRecordRequest.userName];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.WatchRecordRequest.chapterId)))
+            if (dict.ContainsKey((byte)ByteMsg.WatchRecordRequest.chapterId))
             {
-                this.chapterId = (int)dict[(byte)((int)ByteMsg.WatchRecordRequest.chapterId)];
+                this.chapterId = (int)dict[(byte)ByteMsg.WatchRecordRequest.chapterId];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.WatchRecordRequest.star)))
+            if (dict.ContainsKey((byte)ByteMsg.WatchRecordRequest.star))
             {
-                this.star = (int)dict[(byte)((int)ByteMsg.WatchRecordRequest.star)];
+                this.star = (int)dict[(byte)ByteMsg.WatchRecordRequest.star];
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.WatchRecordRequest.errorCode)] = this.errorCode;
-            dict[(byte)((int)ByteMsg.WatchRecordRequest.userName)] = this.userName;
-            dict[(byte)((int)ByteMsg.WatchRecordRequest.chapterId)] = this.chapterId;
-            dict[(byte)((int)ByteMsg.WatchRecordRequest.star)] = this.star;
-            dict[(byte)((int)ByteMsg.WatchRecordRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.WatchRecordRequest.errorCode] = this.errorCode;
+            dict[(byte)ByteMsg.WatchRecordRequest.userName] = this.userName;
+            dict[(byte)ByteMsg.WatchRecordRequest.chapterId] = this.chapterId;
+            dict[(byte)ByteMsg.WatchRecordRequest.star] = this.star;
+            dict[(byte)ByteMsg.WatchRecordRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -1130,22 +1130,22 @@ namespace CardGame.Enums
         public LadderRecordRequest(IDictionary<byte, object> dict)
             : base(dict)
         {
-            if (dict.ContainsKey((byte)((int)ByteMsg.LadderRecordRequest.errorCode)))
+            if (dict.ContainsKey((byte)ByteMsg.LadderRecordRequest.errorCode))
             {
-                this.errorCode = (int)dict[(byte)((int)ByteMsg.LadderRecordRequest.errorCode)];
+                this.errorCode = (int)dict[(byte)ByteMsg.LadderRecordRequest.errorCode];
             }
-            if (dict.ContainsKey((byte)((int)ByteMsg.LadderRecordRequest.RecordID)))
+            if (dict.ContainsKey((byte)ByteMsg.LadderRecordRequest.RecordID))
             {
                 // The value must arrive boxed as long, which ToDictionary guarantees by writing
                 // the long field.
-                this.RecordID = (long)dict[(byte)((int)ByteMsg.LadderRecordRequest.RecordID)];
+                this.RecordID = (long)dict[(byte)ByteMsg.LadderRecordRequest.RecordID];
             }
         }
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)ByteMsg.LadderRecordRequest.errorCode)] = this.errorCode;
-            dict[(byte)((int)ByteMsg.LadderRecordRequest.RecordID)] = this.RecordID;
-            dict[(byte)((int)ByteMsg.LadderRecordRequest.SECRETE_KEY)] = this.secretKey;
+            dict[(byte)ByteMsg.LadderRecordRequest.errorCode] = this.errorCode;
+            dict[(byte)ByteMsg.LadderRecordRequest.RecordID] = this.RecordID;
+            dict[(byte)ByteMsg.LadderRecordRequest.SECRETE_KEY] = this.secretKey;
         }
     }
 
@@ -1221,12 +1221,12 @@ namespace CardGame.Enums
         /// </summary>
         public void ToDictionary(ref Dictionary<byte, object> dict)
         {
-            dict[(byte)((int)LadderLuckyRankRequestEnum.RankToday)] = this.nRankToday;
-            dict[(byte)((int)LadderLuckyRankRequestEnum.RewardToday)] = this.nRewardToday;
-            dict[(byte)((int)LadderLuckyRankRequestEnum.UserNameToday)] = this.nUserNameToday;
-            dict[(byte)((int)LadderLuckyRankRequestEnum.RankYesterday)] = this.nRankYesterday;
-            dict[(byte)((int)LadderLuckyRankRequestEnum.RewardYesterday)] = this.nRewardYesterday;
-            dict[(byte)((int)LadderLuckyRankRequestEnum.UserNameYesterday)] = this.nUserNameYesterday;
+            dict[(byte)LadderLuckyRankRequestEnum.RankToday] = this.nRankToday;
+            dict[(byte)LadderLuckyRankRequestEnum.RewardToday] = this.nRewardToday;
+            dict[(byte)LadderLuckyRankRequestEnum.UserNameToday] = this.nUserNameToday;
+            dict[(byte)LadderLuckyRankRequestEnum.RankYesterday] = this.nRankYesterday;
+            dict[(byte)LadderLuckyRankRequestEnum.RewardYesterday] = this.nRewardYesterday;
+            dict[(byte)LadderLuckyRankRequestEnum.UserNameYesterday] = this.nUserNameYesterday;
             // The secret key goes under a literal byte here, not a ByteMsg constant. It must stay
             // clear of the enum values 0 to 6.
             dict[(byte)200] = this.secretKey;
