@@ -7,46 +7,46 @@ namespace CardGame.Enums
     public enum ParameterKey : byte
     {
          /// <summary>(255) Code for the id of a room.</summary>
-        GameId = (byte)255,
+        GameId = 255,
 
         /// <summary>(254) Code of the local player's number.</summary>
-        ActorNr = (byte)254,
+        ActorNr = 254,
 
         /// <summary>(253) Code for the player's number (who this is aimed at).</summary>
-        TargetActorNr = (byte)253,
+        TargetActorNr = 253,
 
         /// <summary>(252) Code for the current players in a room.</summary>
-        Actors = (byte)252,
+        Actors = 252,
 
         /// <summary>(251) Code for property set (Hashtable).</summary>
-        Properties = (byte)251,
+        Properties = 251,
 
         /// <summary>(250) Code for broadcast parameter.</summary>
-        Broadcast = (byte)250,
+        Broadcast = 250,
 
         /// <summary>(249) Code for property set(Hashtable).</summary>
-        ActorProperties = (byte)249,
+        ActorProperties = 249,
 
         /// <summary>(248) Code for property set (Hashtable).</summary>
-        GameProperties = (byte)248,
+        GameProperties = 248,
 
         /// <summary>(247) Code for caching events while raising them</summary>
-        Cache = (byte)247,
+        Cache = 247,
 
         //(246) Code for group used within Op RaiseEvent.
-        ReceiverGroup = (byte)246,
+        ReceiverGroup = 246,
 
         //(245) Code for datagram used within Op RaiseEvent and Ev RaiseEvent.
-        Data = (byte)245,
+        Data = 245,
 
         //(244) Code used when sending some code-related parameter, like OpRaiseEvent's event-code.
-        Code = (byte)244,
+        Code = 244,
 
         // added in place of ActorKey used for Rejoin
-        Flush = (byte)243,
+        Flush = 243,
 
         //(241) bool parameter of CreateGame Operation. If true, server cleans up roomcache of leaving players (their cached events get removed).
-        DeleteCacheOnLeave = (byte)241,
+        DeleteCacheOnLeave = 241,
 
     }
 }
