@@ -36,8 +36,7 @@ public class TaskLevelMonsterInfo
     /// </summary>
     public int GetTeamIdx()
     {
-        int num = nTeamId % 10000;
-        return num / 100;
+        return nTeamId % TaskManager.TASKCHAPT_DIGIT / TaskManager.TASKLEVEL_DIGIT;
     }
 
     public int FirstRwType = -1;          //首次通关奖励类型 若为0 表示无奖励

@@ -455,7 +455,7 @@ public class TaskManager
         int nCharpter = nTeamId / TaskManager.TASKCHAPT_DIGIT;
         nCharpterIdx = nCharpter < 1000 ? nCharpter % 100 : nCharpter % 1000;
 
-        int nSmallLev = nTeamId / 100;
+        int nSmallLev = nTeamId / TASKLEVEL_DIGIT;
         if (nSmallLev != 0)
         {
             if (nCharpter != 0)
@@ -519,7 +519,7 @@ public class TaskManager
         }
         int nCharpter = nTeamId / TaskManager.TASKCHAPT_DIGIT;
 
-        int nSmallLev = nTeamId / 100;
+        int nSmallLev = nTeamId / TASKLEVEL_DIGIT;
         int nSmallLevel = nSmallLev % nCharpter;
         int nCurrentLev = nTeamId % nSmallLev;
         return nCurrentLev;
@@ -531,12 +531,11 @@ public class TaskManager
         // same position one chapter further. The second test rejects the ID exactly one chapter
         // past difficulty 2 progress. UITaskAmla.IsOpen repeats this rule, so change both
         // together.
-        int iDReal = iDTask;
-        int charpter = iDReal / TASKCHAPT_DIGIT;
+        int charpter = iDTask / TASKCHAPT_DIGIT;
         int index = charpter % 100;
-        int iDCheck = TASK_DIGIT + (index + 1) * TASKCHAPT_DIGIT + iDReal % TASKCHAPT_DIGIT;
+        int iDCheck = TASK_DIGIT + (index + 1) * TASKCHAPT_DIGIT + iDTask % TASKCHAPT_DIGIT;
         if (CharacterManager.GetInst().GetCharacterInfo().TaskProgressInfo[0] < iDCheck//不满足前面一轮全部通关
-            || iDTask == CharacterManager.GetInst().GetCharacterInfo().TaskProgressInfo[1] + 10000//跳章节
+            || iDTask == CharacterManager.GetInst().GetCharacterInfo().TaskProgressInfo[1] + TASKCHAPT_DIGIT//跳章节
             )
         {
             return false;

@@ -107,11 +107,9 @@ public class UITaskAmla : UIChildPopup
 
         if (infoTmp != null)
         {
-            TaskLevelMonsterInfo TaskInfoTmp = TaskManager.GetInst().GetMonsterInfo(infoTmp.TaskProgressInfo[1]);
-
             // Every row reuses the small level and position of difficulty 2 progress; 2030105
             // gives 105.
-            int curLevelIdIndex =  infoTmp.TaskProgressInfo[1] % 10000;
+            int curLevelIdIndex =  infoTmp.TaskProgressInfo[1] % TaskManager.TASKCHAPT_DIGIT;
             int nCharpter = GetShowNum();
 
             //摆阵根据对应的难度选中的Item子物体副本数元素ID也会变化
@@ -201,12 +199,11 @@ public class UITaskAmla : UIChildPopup
     private bool IsOpen(int iDTask)
     {
         // Same rule as TaskManager.IsJingYingOpen, so keep the two in step.
-        int iDReal = iDTask; //当前请求的Item的ID
-        int charpter = iDReal / TaskManager.TASKCHAPT_DIGIT;//章节
+        int charpter = iDTask / TaskManager.TASKCHAPT_DIGIT;//章节
         int index = charpter % 100;
-        int iDCheck = TaskManager.TASK_DIGIT + (index + 1) * TaskManager.TASKCHAPT_DIGIT + iDReal % TaskManager.TASKCHAPT_DIGIT;
+        int iDCheck = TaskManager.TASK_DIGIT + (index + 1) * TaskManager.TASKCHAPT_DIGIT + iDTask % TaskManager.TASKCHAPT_DIGIT;
         if (CharacterManager.GetInst().GetCharacterInfo().TaskProgressInfo[0] < iDCheck   //不满足前面一轮全部通关
-            || iDTask == CharacterManager.GetInst().GetCharacterInfo().TaskProgressInfo[1] + 10000)//跳章节
+            || iDTask == CharacterManager.GetInst().GetCharacterInfo().TaskProgressInfo[1] + TaskManager.TASKCHAPT_DIGIT)//跳章节
         {
             return false;
         }
