@@ -690,15 +690,15 @@ public class TaskManager
     }
     
     // 章节总星级
-    public int GetCharpterStartAmont(int nCharpterId)
+    public int GetCharpterStartAmont(int nTaskId)
     {
-        // Despite its name, the argument is a task ID. 2030105 gives difficulty 2 and chapter 3.
+        // The argument is a task ID. 2030105 gives difficulty 2 and chapter 3.
         // Only small level 1 of that chapter is summed, so the total is at most Task_Star_Max
         // times its task count.
         int nStartAmount = 0;
-        int nID = nCharpterId / TaskManager.TASK_DIGIT;
-        int nChapterIndex = (nCharpterId % TaskManager.TASK_DIGIT) / TaskManager.TASKCHAPT_DIGIT;
-        List<int> idxList = GetSmallLevMonster(nID, nChapterIndex, 1);
+        int nDifficult = nTaskId / TaskManager.TASK_DIGIT;
+        int nChapterIndex = (nTaskId % TaskManager.TASK_DIGIT) / TaskManager.TASKCHAPT_DIGIT;
+        List<int> idxList = GetSmallLevMonster(nDifficult, nChapterIndex, 1);
         for (int i = 0; i < idxList.Count; i++)
         {
             int nMonsterId = idxList[i];
